@@ -187,7 +187,7 @@ namespace 播放器后台进程结束器V1._
         {
             int allnum = 0;
 
-            Process[] all = System.Diagnostics.Process.GetProcesses();
+            Process[] all = System.Diagnostics.Process.GetProcessesByName(proc);
 
             allnum = all.Length;
 
