@@ -3,7 +3,6 @@
 // ".exe", as Windows names images, and "ExecutablePath" its real executable, or null when it cannot
 // be read. Its last separator, where Form1 cuts the folder off, is a '\' as WMI writes it; the
 // others stay '/', since Mono reads a process's arguments as a shell does and would drop them.
-using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
