@@ -181,7 +181,7 @@ namespace 播放器后台进程结束器V1._
 
         /// <summary>
         /// Names are compared exactly against ProcessName, which has no ".exe". Only the first
-        /// match is ended. Returns false when no process has that name.
+        /// match that can be ended is ended. Returns false when no process of that name could be.
         /// </summary>
         private bool med_killProc(string proc)
         {
@@ -195,8 +195,19 @@ namespace 播放器后台进程结束器V1._
             {
                 if (all[i].ProcessName == proc)
                 {
-                    all[i].Kill();
-                    return true;
+                    try
+                    {
+                        all[i].Kill();
+                        return true;
+                    }
+                    catch (Win32Exception)
+                    {
+                        // Not ours to end, such as a process run as administrator.
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        // It ended after it was listed.
+                    }
                 }
             }
 
@@ -214,8 +225,7 @@ namespace 播放器后台进程结束器V1._
 
             try
             {
-                mangeobjColl=mangeclass.GetInstances();
-
+                using (mangeobjColl=mangeclass.GetInstances())
                 foreach (ManagementObject m in mangeobjColl)
                 {
                     p = m.Properties["Caption"].Value.ToString();
@@ -314,8 +324,19 @@ namespace 播放器后台进程结束器V1._
                 {
                     if ((foreLive.Length == 0)) //若主进程不存在而后台进程存在，说明进程已结束
                     {
-                        backLive[0].Kill();
-                        med_showHelpMsg(tempItem.SubItems[1].Text + " 播放器的后台进程已关闭", "成功关闭");
+                        try
+                        {
+                            backLive[0].Kill();
+                            med_showHelpMsg(tempItem.SubItems[1].Text + " 播放器的后台进程已关闭", "成功关闭");
+                        }
+                        catch (Win32Exception)
+                        {
+                            // Not ours to end, such as a helper run as administrator.
+                        }
+                        catch (InvalidOperationException)
+                        {
+                            // It ended after it was listed.
+                        }
                     }
                     tempItem.SubItems[3].Text = "存在";
                     tempItem.ForeColor = System.Drawing.Color.Red;
@@ -395,6 +416,12 @@ namespace 播放器后台进程结束器V1._
         private void Form1_Load(object sender, EventArgs e)
         {
             this.med_getHotKeyAndArun();
+
+            // A lost config has closed the form already, so nothing more is started.
+            if (!this.askQuit)
+            {
+                return;
+            }
 
             this.med_getMonitorItem();
 
@@ -478,7 +505,7 @@ namespace 播放器后台进程结束器V1._
 
         private void radioButton1_CheckedChanged(object sender, EventArgs e)
         {
-            if (AutoRun.med_setAutoRun("播放器后台进程结束器V1.0", Application.ExecutablePath))
+            if (this.rb1yes.Checked && AutoRun.med_setAutoRun("播放器后台进程结束器V1.0", Application.ExecutablePath))
             {
                 tv_sSetting.SetOptions("autoRun", "Y", "");
 
@@ -488,7 +515,7 @@ namespace 播放器后台进程结束器V1._
 
         private void rb2no_CheckedChanged(object sender, EventArgs e)
         {
-            if (AutoRun.med_cancleARun("播放器后台进程结束器V1.0"))
+            if (this.rb2no.Checked && AutoRun.med_cancleARun("播放器后台进程结束器V1.0"))
             {
 
                 tv_sSetting.SetOptions("autoRun", "N", "");

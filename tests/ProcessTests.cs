@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 using 播放器后台进程结束器V1._;
@@ -18,14 +19,17 @@ public class ProcessTests : IDisposable
 
     readonly List<Process> started = new List<Process>();
 
-    Process Run(string name)
+    Process Run(string name, string user = null)
     {
         string exe = Path.Combine(Ui.Dir, name);
         if (!File.Exists(exe))
         {
             File.Copy("/bin/sleep", exe);
         }
-        Process p = Process.Start(new ProcessStartInfo(exe, "60") { UseShellExecute = false });
+        // Another user's process runs under sh, which waits for it, so Mono reads its name from
+        // the system and not from the command that started it.
+        Process p = Process.Start(user == null ? new ProcessStartInfo(exe, "60") { UseShellExecute = false }
+            : new ProcessStartInfo("sh", "-c 'setpriv --reuid=" + user + " --regid=" + user + " --clear-groups " + exe + " 60; :'") { UseShellExecute = false });
         started.Add(p);
         return p;
     }
@@ -39,6 +43,24 @@ public class ProcessTests : IDisposable
                 p.Kill();
             }
         }
+    }
+
+    [DllImport("libc")]
+    static extern int capget(int[] header, int[] data);
+
+    [DllImport("libc")]
+    static extern int capset(int[] header, int[] data);
+
+    /// <summary>
+    /// Gives or takes, on this thread, the right to end other users' processes (CAP_KILL), as a
+    /// program run without administrator rights lacks it.
+    /// </summary>
+    static void MayEndOthers(bool may)
+    {
+        int[] header = { 0x20080522, 0 }, data = new int[6];
+        Assert.Equal(0, capget(header, data));
+        data[0] = may ? data[0] | 1 << 5 : data[0] & ~(1 << 5);
+        Assert.Equal(0, capset(header, data));
     }
 
     static string State(Form1 form)
@@ -113,6 +135,30 @@ public class ProcessTests : IDisposable
         Ui.Click(form, "contextMenuStrip1_Opening", opening);
         Assert.False(opening.Cancel);
         Assert.False(Ui.Get<ContextMenuStrip>(form, "contextMenuStrip1").Items[1].Enabled);
+        Ui.End(form);
+    }
+
+    [Fact]
+    public void AHelperThatMayNotBeEndedIsLeftRunning()
+    {
+        var form = StartStopped();
+        Run("thelp", "65534");
+        Assert.True(Ui.Pump(() => Process.GetProcessesByName("thelp").Length == 1, 3000));
+        Ui.Balloons.Clear();
+        MayEndOthers(false);
+        try
+        {
+            Ui.Click(form, "tm_monitorProc_Tick");
+            Ui.Click(form, "彻底关闭此软件ToolStripMenuItem_Click");
+        }
+        finally
+        {
+            MayEndOthers(true);
+            Process.GetProcessesByName("thelp")[0].Kill();
+        }
+        Assert.Equal("存在", State(form));
+        Assert.True(Ui.Pump(() => Ui.Balloons.Count > 0, 3000));
+        Assert.Equal(new[] { "没有找到与 T 先关的前后线程" }, Ui.Balloons);
         Ui.End(form);
     }
 

@@ -50,8 +50,14 @@ namespace System.Management
         }
     }
 
-    public class ManagementObjectCollection : List<ManagementObject>
+    public class ManagementObjectCollection : List<ManagementObject>, IDisposable
     {
+        /// <summary>
+        /// Holds no handles, unlike WMI's, so there is nothing to release.
+        /// </summary>
+        public void Dispose()
+        {
+        }
     }
 
     public class ManagementObject
