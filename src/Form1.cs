@@ -46,11 +46,11 @@ namespace 播放器后台进程结束器V1._
         {
             getProcCol = null;
 
-            int alllong = this.listView1.Items.Count;
+            int count = this.listView1.Items.Count;
 
-            getProcCol = new string[alllong];
+            getProcCol = new string[count];
 
-            for (int i = 0; i < alllong; i++)
+            for (int i = 0; i < count; i++)
             {
                 getProcCol[i] = this.listView1.Items[i].SubItems[1].Text.Trim();
             }
@@ -79,18 +79,18 @@ namespace 播放器后台进程结束器V1._
             try
             {
 
-                string arun;
+                string setting;
 
 
-                tv_sSetting.LoadOptions("hotKey", out arun);
+                tv_sSetting.LoadOptions("hotKey", out setting);
 
-                if (arun != "NOSET")
+                if (setting != "NOSET")
                 {
 
-                    string[] err12 = arun.Split(',');
+                    string[] hotKeyParts = setting.Split(',');
 
 
-                    switch (err12[0])
+                    switch (hotKeyParts[0])
                     {
                         case "Ctrl":
                             this.cb1Ctr.SelectedIndex = 0;
@@ -100,17 +100,17 @@ namespace 播放器后台进程结束器V1._
                             break;
                     }
 
-                    this.cb2Char.SelectedItem = err12[1];
+                    this.cb2Char.SelectedItem = hotKeyParts[1];
 
-                    shk.SetHotkey(this, err12[0], err12[1].ToCharArray()[0]);
+                    shk.SetHotkey(this, hotKeyParts[0], hotKeyParts[1].ToCharArray()[0]);
 
                 }
 
-                tv_sSetting.LoadOptions("autoRun", out arun);
+                tv_sSetting.LoadOptions("autoRun", out setting);
 
-                if (arun != "NOSET")
+                if (setting != "NOSET")
                 {
-                    if (arun == "Y")
+                    if (setting == "Y")
                     {
                         // Setting Checked here raises the radio button's CheckedChanged handler,
                         // which registers autorun again and shows a balloon. The line after hides
@@ -150,25 +150,25 @@ namespace 播放器后台进程结束器V1._
         {
             this.listView1.Items.Clear();
 
-            string[][] getAllProcPath = tv_sSetting.med_recItems("backRecord");
+            string[][] records = tv_sSetting.med_recItems("backRecord");
 
-            if ((getAllProcPath != null) && (getAllProcPath[0].Length > 0))
+            if ((records != null) && (records[0].Length > 0))
             {
 
-                string[] tempCol1 = getAllProcPath[0];
+                string[] names = records[0];
 
-                string[] tempCol2 = getAllProcPath[1];
+                string[] pairs = records[1];
 
-                char mod = ',';
+                char separator = ',';
 
-                int index = tempCol1.Length;
+                int count = names.Length;
 
-                for (int i = 0; i < index; i++)
+                for (int i = 0; i < count; i++)
                 {
 
-                    string[] tempCol3 = tempCol2[i].Split(mod);
+                    string[] procs = pairs[i].Split(separator);
 
-                    string[] createItem = new string[]{tempCol1[i] ,tempCol3[0],tempCol3[1],"不存在"};
+                    string[] createItem = new string[]{names[i] ,procs[0],procs[1],"不存在"};
 
 
                     this.listView1.Items.Add(new ListViewItem(createItem,0));
@@ -221,15 +221,15 @@ namespace 播放器后台进程结束器V1._
         /// </summary>
         private string med_getProcPath(string proc)
         {
-            string p, path;
+            string caption, path;
 
             try
             {
                 using (mangeobjColl=mangeclass.GetInstances())
                 foreach (ManagementObject m in mangeobjColl)
                 {
-                    p = m.Properties["Caption"].Value.ToString();
-                    if (p == (proc+".exe"))
+                    caption = m.Properties["Caption"].Value.ToString();
+                    if (caption == (proc+".exe"))
                     {
                         path = m.Properties["ExecutablePath"].Value.ToString();
                         return path;
@@ -582,13 +582,13 @@ namespace 播放器后台进程结束器V1._
             {
 
                 // The same userAdd instance is reused, so these values stay set until overwritten.
-                ListViewItem tempticontemp = this.listView1.SelectedItems[0];
+                ListViewItem selectedItem = this.listView1.SelectedItems[0];
 
-                form_uaddNew.atti_setName = tempticontemp.Text.Trim();
+                form_uaddNew.atti_setName = selectedItem.Text.Trim();
 
-                form_uaddNew.atti_setMainProc = tempticontemp.SubItems[1].Text.Trim();
+                form_uaddNew.atti_setMainProc = selectedItem.SubItems[1].Text.Trim();
 
-                form_uaddNew.atti_setSalProc = tempticontemp.SubItems[2].Text.Trim();
+                form_uaddNew.atti_setSalProc = selectedItem.SubItems[2].Text.Trim();
 
                 form_uaddNew.ShowDialog(this);
             }
@@ -614,14 +614,14 @@ namespace 播放器后台进程结束器V1._
             if (MessageBox.Show("是否删除次监控条目？", "删除", MessageBoxButtons.OKCancel,
                                                                        MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
             {
-                string proc=this.listView1.SelectedItems[0].Text.Trim();
-                string err33;
+                string name=this.listView1.SelectedItems[0].Text.Trim();
+                string errorMsg;
 
                 // An empty string from med_removeItem means success. The row is removed only then.
                 // The item is looked up by its display name in column 0.
-                if ((err33=tv_sSetting.med_removeItem(proc)) != "")
+                if ((errorMsg=tv_sSetting.med_removeItem(name)) != "")
                 {
-                    MessageBox.Show(err33);
+                    MessageBox.Show(errorMsg);
                 }
                 else
                 {
@@ -680,9 +680,9 @@ namespace 播放器后台进程结束器V1._
                 {
                     System.Diagnostics.Process.Start("explorer.exe", path);
                 }
-                catch (Exception ess)
+                catch (Exception ex)
                 {
-                    med_showHelpMsg("未找到路径，可能由于安全软件的阻止..."+ess.Source, "未找到");
+                    med_showHelpMsg("未找到路径，可能由于安全软件的阻止..."+ex.Source, "未找到");
                 }
             }
             else
