@@ -18,9 +18,9 @@ namespace 播放器后台进程结束器V1._
         /// <summary>
         /// Instances are enumerated fresh on each path lookup.
         /// </summary>
-        ManagementClass mangeclass = new ManagementClass("Win32_Process");
+        ManagementClass processClass = new ManagementClass("Win32_Process");
 
-        ManagementObjectCollection mangeobjColl;
+        ManagementObjectCollection processObjects;
 
         setHotKey shk = new setHotKey();
 
@@ -36,7 +36,7 @@ namespace 播放器后台进程结束器V1._
 
         }
 
-        public static string[] getProcCol = null;
+        public static string[] mainProcs = null;
 
         /// <summary>
         /// Collects the main-process names of all rows before the add dialog opens. It is static so
@@ -44,15 +44,15 @@ namespace 播放器后台进程结束器V1._
         /// </summary>
         private void med_getProcToPass()
         {
-            getProcCol = null;
+            mainProcs = null;
 
             int count = this.listView1.Items.Count;
 
-            getProcCol = new string[count];
+            mainProcs = new string[count];
 
             for (int i = 0; i < count; i++)
             {
-                getProcCol[i] = this.listView1.Items[i].SubItems[1].Text.Trim();
+                mainProcs[i] = this.listView1.Items[i].SubItems[1].Text.Trim();
             }
         }
 
@@ -225,8 +225,8 @@ namespace 播放器后台进程结束器V1._
 
             try
             {
-                using (mangeobjColl=mangeclass.GetInstances())
-                foreach (ManagementObject m in mangeobjColl)
+                using (processObjects=processClass.GetInstances())
+                foreach (ManagementObject m in processObjects)
                 {
                     caption = m.Properties["Caption"].Value.ToString();
                     if (caption == (proc+".exe"))
@@ -289,11 +289,11 @@ namespace 播放器后台进程结束器V1._
                 }
             }
 
-            public getFandBproc(string fp, string bp,  int idex)
+            public getFandBproc(string fp, string bp,  int index)
             {
                 fProc = fp;
                 bProc = bp;
-                index = idex;
+                this.index = index;
             }
             public getFandBproc()
             {
@@ -301,7 +301,7 @@ namespace 播放器后台进程结束器V1._
 
         }
 
-        private getFandBproc[] gfandbCol;
+        private getFandBproc[] procPairs;
 
         /// <summary>
         /// Runs each monitor tick. A helper is ended only when no process with the main name
@@ -312,13 +312,13 @@ namespace 播放器后台进程结束器V1._
         {
            med_getListDetail(); //获得了所有的监控项目及其前后进程
 
-            for (int i=gfandbCol.Length,j = 0; j < i; j++)
+            for (int i=procPairs.Length,j = 0; j < i; j++)
             {
-                ListViewItem tempItem = this.listView1.Items[gfandbCol[j].attr_Index];
+                ListViewItem tempItem = this.listView1.Items[procPairs[j].attr_Index];
 
                 //获取后台进程和主进程
-                Process[] backLive = System.Diagnostics.Process.GetProcessesByName(gfandbCol[j].attr_BProc);
-                Process[] foreLive  = System.Diagnostics.Process.GetProcessesByName(gfandbCol[j].attr_FProc);
+                Process[] backLive = System.Diagnostics.Process.GetProcessesByName(procPairs[j].attr_BProc);
+                Process[] foreLive  = System.Diagnostics.Process.GetProcessesByName(procPairs[j].attr_FProc);
 
                 if (backLive.Length > 0)
                 {
@@ -355,7 +355,7 @@ namespace 播放器后台进程结束器V1._
         /// </summary>
         private void med_getListDetail() 
         {
-            this.gfandbCol = new getFandBproc[this.listView1.Items.Count];
+            this.procPairs = new getFandBproc[this.listView1.Items.Count];
 
             int i = 0;
 
@@ -363,7 +363,7 @@ namespace 播放器后台进程结束器V1._
             {
                 // i++ passes the current position and then advances, so the first row gets index
                 // 0.
-                gfandbCol[i] = new getFandBproc(item.SubItems[1].Text.Trim(),
+                procPairs[i] = new getFandBproc(item.SubItems[1].Text.Trim(),
                     item.SubItems[2].Text.Trim(),i++);
             }
         }

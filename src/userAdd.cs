@@ -80,7 +80,7 @@ namespace 播放器后台进程结束器V1._
                 return;
             }
 
-            if ((this.editName == null) && (Array.IndexOf(Form1.getProcCol, main) >= 0))
+            if ((this.editName == null) && (Array.IndexOf(Form1.mainProcs, main) >= 0))
             {
                 MessageBox.Show("主进程 " + main + " 已在监控列表中", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;

@@ -41,7 +41,7 @@ public class ItemTests
     {
         File.WriteAllText(Ui.Ini, "");
         Ui.Watch();
-        Form1.getProcCol = new[] { "fplayer" };
+        Form1.mainProcs = new[] { "fplayer" };
         var dialog = new userAdd();
         dialog.Show();
         dialog.atti_setMainProc = "fplayer";
