@@ -185,13 +185,9 @@ namespace 播放器后台进程结束器V1._
         /// </summary>
         private bool med_killProc(string proc)
         {
-            int allnum = 0;
-
             Process[] all = System.Diagnostics.Process.GetProcessesByName(proc);
 
-            allnum = all.Length;
-
-            for (int i = 0; i < allnum; i++)
+            for (int i = 0; i < all.Length; i++)
             {
                 if (all[i].ProcessName == proc)
                 {
@@ -221,7 +217,7 @@ namespace 播放器后台进程结束器V1._
         /// </summary>
         private string med_getProcPath(string proc)
         {
-            string caption, path;
+            string caption;
 
             try
             {
@@ -231,16 +227,14 @@ namespace 播放器后台进程结束器V1._
                     caption = m.Properties["Caption"].Value.ToString();
                     if (caption == (proc+".exe"))
                     {
-                        path = m.Properties["ExecutablePath"].Value.ToString();
-                        return path;
+                        return m.Properties["ExecutablePath"].Value.ToString();
                     }
                 }
                 return "";
             }
             catch (Exception)
             {
-                path="";
-                return path;
+                return "";
             }
         }
 
@@ -312,7 +306,7 @@ namespace 播放器后台进程结束器V1._
         {
            med_getListDetail(); //获得了所有的监控项目及其前后进程
 
-            for (int i=procPairs.Length,j = 0; j < i; j++)
+            for (int j = 0; j < procPairs.Length; j++)
             {
                 ListViewItem tempItem = this.listView1.Items[procPairs[j].attr_Index];
 
@@ -462,16 +456,12 @@ namespace 播放器后台进程结束器V1._
 
         protected override void WndProc(ref Message m)
         {
-            IntPtr mw = m.WParam;
-
-            String mwstr = mw.ToString();
-
-            switch (mwstr)
+            switch (m.WParam.ToInt64())
             {
-                // Every message whose WParam is 5002 toggles the window, whatever the message
-                // type. The base handler still runs afterwards, so the message is also processed
-                // normally.
-                case "5002": //从主窗口(Form1)发送热键
+                // Every message whose WParam is the hotkey's id toggles the window, whatever the
+                // message type. The base handler still runs afterwards, so the message is also
+                // processed normally.
+                case setHotKey.hotKeyId: //从主窗口(Form1)发送热键
                 {
                     med_changeWin();
 

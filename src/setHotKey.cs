@@ -10,7 +10,7 @@ namespace 播放器后台进程结束器V1._
     /// </summary>
     class setHotKey
     {
-        private const int hotKeyId = 5002;
+        public const int hotKeyId = 5002;
 
         private const uint MOD_ALT = 0x0001;
 
