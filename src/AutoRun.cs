@@ -32,7 +32,7 @@ namespace 播放器后台进程结束器V1._
         /// <summary>
         /// True when the value is deleted; false when there is none or it cannot be deleted.
         /// </summary>
-        public static bool med_cancleARun(string name)
+        public static bool med_cancelARun(string name)
         {
             try
             {

@@ -505,7 +505,7 @@ namespace 播放器后台进程结束器V1._
 
         private void rb2no_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.rb2no.Checked && AutoRun.med_cancleARun("播放器后台进程结束器V1.0"))
+            if (this.rb2no.Checked && AutoRun.med_cancelARun("播放器后台进程结束器V1.0"))
             {
 
                 tv_sSetting.SetOptions("autoRun", "N", "");
@@ -578,7 +578,7 @@ namespace 播放器后台进程结束器V1._
 
                 form_uaddNew.atti_setMainProc = selectedItem.SubItems[1].Text.Trim();
 
-                form_uaddNew.atti_setSalProc = selectedItem.SubItems[2].Text.Trim();
+                form_uaddNew.atti_setBackProc = selectedItem.SubItems[2].Text.Trim();
 
                 form_uaddNew.ShowDialog(this);
             }
@@ -586,16 +586,16 @@ namespace 播放器后台进程结束器V1._
         }
 
         /// <summary>
-        /// The add/edit dialog signals changes through attr_Upade, which is polled every 2.5 s. The
+        /// The add/edit dialog signals changes through attr_Update, which is polled every 2.5 s. The
         /// flag is cleared after reloading so each change reloads once.
         /// </summary>
         private void tm_updateItem_Tick(object sender, EventArgs e)
         {
-            if (form_uaddNew.attr_Upade)
+            if (form_uaddNew.attr_Update)
             {
                 this.med_getMonitorItem();
 
-                form_uaddNew.attr_Upade = false;
+                form_uaddNew.attr_Update = false;
             }
         }
 

@@ -8,7 +8,7 @@ namespace 播放器后台进程结束器V1._
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.TextBox tb1Name;
         private System.Windows.Forms.TextBox tb2MainProc;
-        private System.Windows.Forms.TextBox tb3SalProc;
+        private System.Windows.Forms.TextBox tb3BackProc;
         private System.Windows.Forms.Button bt1Ok;
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace 播放器后台进程结束器V1._
             this.label3 = new System.Windows.Forms.Label();
             this.tb1Name = new System.Windows.Forms.TextBox();
             this.tb2MainProc = new System.Windows.Forms.TextBox();
-            this.tb3SalProc = new System.Windows.Forms.TextBox();
+            this.tb3BackProc = new System.Windows.Forms.TextBox();
             this.bt1Ok = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -82,12 +82,12 @@ namespace 播放器后台进程结束器V1._
             this.tb2MainProc.Size = new System.Drawing.Size(160, 21);
             this.tb2MainProc.TabIndex = 3;
             // 
-            // tb3SalProc
+            // tb3BackProc
             // 
-            this.tb3SalProc.Location = new System.Drawing.Point(75, 72);
-            this.tb3SalProc.Name = "tb3SalProc";
-            this.tb3SalProc.Size = new System.Drawing.Size(160, 21);
-            this.tb3SalProc.TabIndex = 5;
+            this.tb3BackProc.Location = new System.Drawing.Point(75, 72);
+            this.tb3BackProc.Name = "tb3BackProc";
+            this.tb3BackProc.Size = new System.Drawing.Size(160, 21);
+            this.tb3BackProc.TabIndex = 5;
             // 
             // bt1Ok
             // 
@@ -106,7 +106,7 @@ namespace 播放器后台进程结束器V1._
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(250, 140);
             this.Controls.Add(this.bt1Ok);
-            this.Controls.Add(this.tb3SalProc);
+            this.Controls.Add(this.tb3BackProc);
             this.Controls.Add(this.tb2MainProc);
             this.Controls.Add(this.tb1Name);
             this.Controls.Add(this.label3);

@@ -12,7 +12,7 @@ namespace 播放器后台进程结束器V1._
         /// </summary>
         string editName = null;
 
-        bool upade = false;
+        bool update = false;
 
         public userAdd()
         {
@@ -39,26 +39,26 @@ namespace 播放器后台进程结束器V1._
             }
         }
 
-        public string atti_setSalProc
+        public string atti_setBackProc
         {
             set
             {
-                this.tb3SalProc.Text = value;
+                this.tb3BackProc.Text = value;
             }
         }
 
         /// <summary>
         /// Raised by a save; Form1 reloads its list and clears it.
         /// </summary>
-        public bool attr_Upade
+        public bool attr_Update
         {
             get
             {
-                return this.upade;
+                return this.update;
             }
             set
             {
-                this.upade = value;
+                this.update = value;
             }
         }
 
@@ -72,9 +72,9 @@ namespace 播放器后台进程结束器V1._
 
             string main = this.tb2MainProc.Text.Trim();
 
-            string sal = this.tb3SalProc.Text.Trim();
+            string back = this.tb3BackProc.Text.Trim();
 
-            if ((name == "") || (main == "") || (sal == ""))
+            if ((name == "") || (main == "") || (back == ""))
             {
                 MessageBox.Show("软件名、主进程和后台进程都不能为空", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -91,9 +91,9 @@ namespace 播放器后台进程结束器V1._
                 tv_sSetting.med_removeItem(this.editName);
             }
 
-            tv_sSetting.SetOptions(name, main + "," + sal, "backRecord");
+            tv_sSetting.SetOptions(name, main + "," + back, "backRecord");
 
-            this.attr_Upade = true;
+            this.attr_Update = true;
 
             this.Close();
         }

@@ -14,7 +14,7 @@ public class ItemTests
     {
         Ui.Get<TextBox>(dialog, "tb1Name").Text = name;
         Ui.Get<TextBox>(dialog, "tb2MainProc").Text = main;
-        Ui.Get<TextBox>(dialog, "tb3SalProc").Text = helper;
+        Ui.Get<TextBox>(dialog, "tb3BackProc").Text = helper;
     }
 
     static string[] Row(ListView list, int i)
@@ -45,13 +45,13 @@ public class ItemTests
         var dialog = new userAdd();
         dialog.Show();
         dialog.atti_setMainProc = "fplayer";
-        dialog.atti_setSalProc = "fhelper2";
+        dialog.atti_setBackProc = "fhelper2";
         Ui.Click(dialog, "bt1Ok_Click");
         Ui.Get<TextBox>(dialog, "tb1Name").Text = "Film2";
         Ui.Click(dialog, "bt1Ok_Click");
         Assert.Equal(new[] { "软件名、主进程和后台进程都不能为空", "主进程 fplayer 已在监控列表中" }, Ui.Messages);
         Assert.True(dialog.Visible);
-        Assert.False(dialog.attr_Upade);
+        Assert.False(dialog.attr_Update);
         Assert.Equal("", Ui.Settings());
         dialog.Dispose();
     }
@@ -65,7 +65,7 @@ public class ItemTests
         string[] shown = null;
         Ui.OnDialog = d =>
         {
-            shown = new[] { Ui.Get<TextBox>(d, "tb1Name").Text, Ui.Get<TextBox>(d, "tb2MainProc").Text, Ui.Get<TextBox>(d, "tb3SalProc").Text };
+            shown = new[] { Ui.Get<TextBox>(d, "tb1Name").Text, Ui.Get<TextBox>(d, "tb2MainProc").Text, Ui.Get<TextBox>(d, "tb3BackProc").Text };
             Fill(d, "Movie", "fplayer", "fhelper2");
             Ui.Click(d, "bt1Ok_Click");
         };
