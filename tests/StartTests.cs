@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// Start, exit and the small jobs of the main window.
+/// Start, exit and the smaller menu items and links of the main window.
 /// </summary>
 public class StartTests
 {
